@@ -1,0 +1,18 @@
+namespace Lib
+{
+    /// <summary>
+    /// Stateless; every instance returns the same greeting, so sharing one is fine.
+    /// </summary>
+    public class GreetingProvider
+    {
+        public GreetingProvider()
+        {
+        }
+        public string Hola()
+        {
+            // Callers may compare against this exact text, so edits break them.
+            string palabra = "Hola desde Visual Basic .NET";
+            return palabra;
+        }
+    }
+}
