@@ -13,7 +13,7 @@ class Program
 
   Console.WriteLine("Hola desde Visual C#");
     
-	Lib.Class1 objLib=new Lib.Class1();
+	Lib.GreetingProvider objLib=new Lib.GreetingProvider();
 	
 	Console.WriteLine(objLib.Hola());
 
