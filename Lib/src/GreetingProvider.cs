@@ -11,8 +11,7 @@ namespace Lib
         public string Hola()
         {
             // Callers may compare against this exact text, so edits break them.
-            string palabra = "Hola desde Visual Basic .NET";
-            return palabra;
+            return "Hola desde Visual Basic .NET";
         }
     }
 }
